@@ -200,11 +200,6 @@ namespace MIBERA
         /// </summary>
         private IfElseActivity ifElseActivity4;
         
-        /// <summary>
-        /// Second-chance review after a rejection in listenActivity4. An approve sets one more
-        /// employee and the workflow completes. A reject terminates without running an
-        /// InitiatorActivity, which every other reject branch does run.
-        /// </summary>
         private ListenActivity listenActivity2;
         
         private EmployeeActivity employeeActivity2;
@@ -247,6 +242,11 @@ namespace MIBERA
         
         private IfElseBranchActivity ifElseBranchActivity5;
         
+        /// <summary>
+        /// Second-chance review after a rejection in listenActivity4. An approve sets one more
+        /// employee and the workflow completes. A reject terminates without running an
+        /// InitiatorActivity, which every other terminating reject branch does run.
+        /// </summary>
         private ListenActivity listenActivity15;
         
         private EmployeeActivity employeeActivity6;
