@@ -1506,7 +1506,7 @@ namespace MIBERA
         }
         
         /// <summary>
-        /// The requester. This is presumably the target of the InitiatorActivity steps, which run
+        /// The requester. This is the target of the InitiatorActivity steps, which run
         /// before every terminating reject except the one in listenActivity15.
         /// </summary>
         public static DependencyProperty InitiatorProperty = DependencyProperty.Register("Initiator", typeof(string), typeof(MIBERA.MyWorkflow));
